@@ -34,6 +34,73 @@ namespace WMPLib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         get; }
     }
+    
+    /// <summary>
+    /// The notifications a slider control raises to the sinks advised on its connection point.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("CDAC14D2-8BE4-11D3-BB48-00A0C93CA73A")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IWMPSliderCtrlEvents {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5430)]
+        void ondragbegin();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5431)]
+        void ondragend();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5432)]
+        void onpositionchange();
+    }
+    
+    public delegate void IWMPSliderCtrlEvents_ondragbeginEventHandler();
+    
+    public delegate void IWMPSliderCtrlEvents_ondragendEventHandler();
+    
+    public delegate void IWMPSliderCtrlEvents_onpositionchangeEventHandler();
+    
+    /// <summary>
+    /// The notifications a custom slider control raises to the sinks advised on its connection point.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("95F45AA4-ED0A-11D2-BA67-0000F80855E6")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IWMPCustomSliderCtrlEvents {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5020)]
+        void ondragbegin();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5021)]
+        void ondragend();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5022)]
+        void onpositionchange();
+    }
+    
+    public delegate void IWMPCustomSliderCtrlEvents_ondragbeginEventHandler();
+    
+    public delegate void IWMPCustomSliderCtrlEvents_ondragendEventHandler();
+    
+    public delegate void IWMPCustomSliderCtrlEvents_onpositionchangeEventHandler();
+    
+    /// <summary>
+    /// The notifications a video control raises to the sinks advised on its connection point.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("A85C0477-714C-4A06-B9F6-7C8CA38B45DC")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IWMPVideoCtrlEvents {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5720)]
+        void onvideostart();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5721)]
+        void onvideoend();
+    }
+    
+    public delegate void IWMPVideoCtrlEvents_onvideostartEventHandler();
+    
+    public delegate void IWMPVideoCtrlEvents_onvideoendEventHandler();
 }
 
 #pragma warning restore 1591
