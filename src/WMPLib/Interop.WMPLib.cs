@@ -101,6 +101,21 @@ namespace WMPLib {
     public delegate void IWMPVideoCtrlEvents_onvideostartEventHandler();
     
     public delegate void IWMPVideoCtrlEvents_onvideoendEventHandler();
+    
+    public enum WMPPlaylistChangeEventType {
+        wmplcUnknown = 0,
+        wmplcClear = 1,
+        wmplcInfoChange = 2,
+        wmplcMove = 3,
+        wmplcDelete = 4,
+        wmplcInsert = 5,
+        wmplcAppend = 6,
+        wmplcPrivate = 7,
+        wmplcNameChange = 8,
+        wmplcMorph = 9,
+        wmplcSort = 10,
+        wmplcLast = 11
+    }
 }
 
 #pragma warning restore 1591
