@@ -11,6 +11,24 @@ namespace Example {
             for (int i = 0; i < battery.presetCount; i++) {
                 Console.WriteLine($"preset {i}: {battery[i]}");
             }
+
+            // Jobs 1 and 3: handlers on a slider and a video control, which the stand-ins then raise.
+            ControlStub slider = new ControlStub(typeof(IWMPSliderCtrlEvents));
+            IWMPSliderCtrlEvents_EventProvider sliderEvents = new IWMPSliderCtrlEvents_EventProvider(slider);
+            sliderEvents.ondragbegin += () => Console.WriteLine("slider: drag begin");
+            sliderEvents.onpositionchange += () => Console.WriteLine("slider: position change");
+            sliderEvents.ondragend += () => Console.WriteLine("slider: drag end");
+            slider.Raise<IWMPSliderCtrlEvents>(sink => sink.ondragbegin());
+            slider.Raise<IWMPSliderCtrlEvents>(sink => sink.onpositionchange());
+            slider.Raise<IWMPSliderCtrlEvents>(sink => sink.ondragend());
+
+            ControlStub video = new ControlStub(typeof(IWMPVideoCtrlEvents));
+            IWMPVideoCtrlEvents_EventProvider videoEvents = new IWMPVideoCtrlEvents_EventProvider(video);
+            videoEvents.onvideostart += () => Console.WriteLine("video: start");
+            videoEvents.onvideoend += () => Console.WriteLine("video: end");
+            video.Raise<IWMPVideoCtrlEvents>(sink => sink.onvideostart());
+            video.Raise<IWMPVideoCtrlEvents>(sink => sink.onvideoend());
+
         }
     }
 }
