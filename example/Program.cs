@@ -1,5 +1,6 @@
 namespace Example {
     using System;
+    using AxWMPLib;
     using Stubs;
     using WMPLib;
 
@@ -29,6 +30,10 @@ namespace Example {
             video.Raise<IWMPVideoCtrlEvents>(sink => sink.onvideostart());
             video.Raise<IWMPVideoCtrlEvents>(sink => sink.onvideoend());
 
+            // Job 5: a player control event, raised once.
+            _WMPOCXEvents_PositionChangeEventHandler positionChange =
+                (sender, e) => Console.WriteLine($"position change: {e.oldPosition} -> {e.newPosition}");
+            positionChange(video, new _WMPOCXEvents_PositionChangeEvent(0, 12.5));
         }
     }
 }
