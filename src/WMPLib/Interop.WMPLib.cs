@@ -10,7 +10,7 @@ namespace WMPLib {
     /// the device reports.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("F8578BFA-CD8F-4CE1-A684-5B7E85FCA7DC")]
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
     public interface IBattery {
