@@ -8,7 +8,7 @@ namespace WMPLib {
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(true)]
-    public sealed  class IWMPSliderCtrlEvents_SinkHelper : IWMPSliderCtrlEvents {
+    public sealed class IWMPSliderCtrlEvents_SinkHelper : IWMPSliderCtrlEvents {
         public IWMPSliderCtrlEvents_ondragbeginEventHandler m_ondragbeginDelegate;
         public IWMPSliderCtrlEvents_ondragendEventHandler m_ondragendDelegate;
         public IWMPSliderCtrlEvents_onpositionchangeEventHandler m_onpositionchangeDelegate;
@@ -17,19 +17,19 @@ namespace WMPLib {
         public void ondragbegin() {
             // A notification with no handler attached is dropped, because invoking a null delegate
             // would throw NullReferenceException.
-            if ((m_ondragbeginDelegate != null)) {
+            if (m_ondragbeginDelegate != null) {
                 m_ondragbeginDelegate();
             }
         }
         
         public void ondragend() {
-            if ((m_ondragendDelegate != null)) {
+            if (m_ondragendDelegate != null) {
                 m_ondragendDelegate();
             }
         }
         
         public void onpositionchange() {
-            if ((m_onpositionchangeDelegate != null)) {
+            if (m_onpositionchangeDelegate != null) {
                 m_onpositionchangeDelegate();
             }
         }
