@@ -6,14 +6,14 @@ namespace Example {
 
     public static class Program {
         public static void Main(string[] args) {
-            // Job 4: the presets of a battery, read only through IBattery.
+            // The presets of a battery, read only through IBattery.
             IBattery battery = new BatteryStub(args);
             Console.WriteLine($"presetCount: {battery.presetCount}");
             for (int i = 0; i < battery.presetCount; i++) {
                 Console.WriteLine($"preset {i}: {battery[i]}");
             }
 
-            // Jobs 1 and 3: handlers on a slider and a video control, which the stand-ins then raise.
+            // Handlers on a slider and a video control, which the stand-ins then raise.
             ControlStub slider = new ControlStub(typeof(IWMPSliderCtrlEvents));
             IWMPSliderCtrlEvents_EventProvider sliderEvents = new IWMPSliderCtrlEvents_EventProvider(slider);
             sliderEvents.ondragbegin += () => Console.WriteLine("slider: drag begin");
@@ -30,7 +30,7 @@ namespace Example {
             video.Raise<IWMPVideoCtrlEvents>(sink => sink.onvideostart());
             video.Raise<IWMPVideoCtrlEvents>(sink => sink.onvideoend());
 
-            // Job 5: a player control event, raised once.
+            // A player control event, raised once.
             _WMPOCXEvents_PositionChangeEventHandler positionChange =
                 (sender, e) => Console.WriteLine($"position change: {e.oldPosition} -> {e.newPosition}");
             positionChange(video, new _WMPOCXEvents_PositionChangeEvent(0, 12.5));
